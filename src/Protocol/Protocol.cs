@@ -1,0 +1,3 @@
+namespace CPS_NoneDisplay.Protocol
+{
+}
