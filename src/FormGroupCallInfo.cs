@@ -91,6 +91,7 @@ namespace CPS_NoneDisplay
             this.cbB_GroupCallRx.DataBindings.Add("SelectedIndex", GroupInfoDat, "GroupRxSw", false, DataSourceUpdateMode.OnPropertyChanged);//接收群播
             this.cbB_GroupChOff.DataBindings.Add("SelectedIndex", GroupInfoDat, "GroupChOff", false, DataSourceUpdateMode.OnPropertyChanged);
             this.cbB_GroupChRxOff.DataBindings.Add("SelectedIndex", GroupInfoDat, "GroupChRxOff", false, DataSourceUpdateMode.OnPropertyChanged);
+            this.cbB_Crystal.DataBindings.Add("SelectedIndex", GroupInfoDat, "Crystal", false, DataSourceUpdateMode.OnPropertyChanged);
         }
        
         public  void loadData()
