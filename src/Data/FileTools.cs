@@ -193,6 +193,7 @@ namespace CPS_NoneDisplay.Data
                  // the whole file has parsed, so a parse error leaves dat unchanged. The two
                  // password fields are the exception because they are set directly during parsing.
                  DataApplication datTaked = new DataApplication();
+                 XmlReader xml = null;
                  try
                  {
                      // Next channel slot to fill. A file with more than 32 channel elements throws
@@ -200,7 +201,7 @@ namespace CPS_NoneDisplay.Data
                      // remaining slots at their default values.
                      int i = 0;
                      bool HaveRead = false;
-                     XmlReader xml = System.Xml.XmlReader.Create(path);
+                     xml = System.Xml.XmlReader.Create(path);
                      // The switch is on element names only. It relies on each data element being
                      // empty, with no separate end tag, so it is seen once. A matching end tag
                      // would process the element a second time and, for channels, advance i twice.
@@ -209,7 +210,7 @@ namespace CPS_NoneDisplay.Data
                          switch (xml.Name)
                          {
                              // The root element only marks the file as one of this format. Without
-                             // it, nothing is copied, yet the method still returns true.
+                             // it, nothing is copied and the method returns false.
                              case theNameOfCompany:
                                  HaveRead = true;
                                  break;
@@ -309,8 +310,8 @@ namespace CPS_NoneDisplay.Data
                                  break;
                          }
                      }
-                     // The reader is closed only on the success path. An exception skips this
-                     // line.
+                     // The reader is closed here, or in the catch below when the file fails to
+                     // load, so the file is never left held open.
                      xml.Close();
                      if (HaveRead)
                      {
@@ -403,12 +404,12 @@ namespace CPS_NoneDisplay.Data
                          dat.dataGrpInfo.GroupRxSw = datTaked.dataGrpInfo.GroupRxSw;
                          dat.dataGrpInfo.Crystal = datTaked.dataGrpInfo.Crystal;
                      }
-                     // The method also returns true when no root element was found and dat was
-                     // left unchanged.
-                     return true;
+                     return HaveRead;
                  }
                  catch
                  {
+                     if (xml != null)
+                         xml.Close();
                      return false;
                  }
              }
@@ -434,8 +435,8 @@ namespace CPS_NoneDisplay.Data
                                          , "繁忙锁定"
                                          , "跳频"
                                          , "测码"
-                                         , "扰频"
                                          , "压扩"
+                                         , "扰频"
                                          , "码字"
                                          , "测码类型" };
         //系统参数
