@@ -81,7 +81,7 @@ namespace CPS_NoneDisplay.Tests
         [Fact]
         public void ToneOffWordFollowsTheLanguage()
         {
-            var data = new DataApplication();
+            DataApplication data = null;
             Ui.InCulture("", () => data = new DataApplication());
             Assert.Equal("关", data.dataGrpInfo.GroupCH.RxCtsDcs);
             Ui.InCulture("en-US", () => AssertTonesShow(data, "Off"));
