@@ -6,7 +6,7 @@ namespace CPS_NoneDisplay.Data
     /// Group-call settings plus the channel used for group calls, with the same store-then-notify
     /// setters as the system settings.
     /// </summary>
-    public class DataGroupInfo
+    public class DataGroupInfo : INotifyPropertyChanged
     {
         int groupRxSw = 1;
         int crystal = 0;

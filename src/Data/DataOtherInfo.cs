@@ -6,7 +6,7 @@ namespace CPS_NoneDisplay.Data
     /// Other settings: channel and scan list values, two FM frequencies, and the last programming
     /// time as text.
     /// </summary>
-    public class DataOtherInfo
+    public class DataOtherInfo : INotifyPropertyChanged
     {
         /// <summary>
         /// 请输入信道表值
@@ -41,7 +41,7 @@ namespace CPS_NoneDisplay.Data
             set
             {
                 chList = value;
-                NotifyPropertyChanged("Chlist");
+                NotifyPropertyChanged("ChList");
             }
         }
 

@@ -13,7 +13,7 @@ namespace CPS_NoneDisplay.Data
     /// range, it tests only the upper limit. Anything above that limit becomes 0 rather than being
     /// capped at the limit, and values below 0 are stored as given.
     /// </summary>
-    public class DataSystemInfo
+    public class DataSystemInfo : INotifyPropertyChanged
     {
         /// <summary>
         /// Channel count used by the StartChNum and StandbyCh range checks, so valid channel
@@ -1093,7 +1093,7 @@ namespace CPS_NoneDisplay.Data
             {
                 
                 stanbyCTCSS = value;
-                NotifyPropertyChanged("StanbyCTCSS");
+                NotifyPropertyChanged("StandbyCTCSS");
             }
         }
         /// <summary>

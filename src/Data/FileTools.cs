@@ -191,7 +191,7 @@ namespace CPS_NoneDisplay.Data
              {
                  // Values are first parsed into a scratch object and copied into dat only after
                  // the whole file has parsed, so a parse error leaves dat unchanged. The two
-                 // password fields are the exception because they are set directly during parsing.
+                 // passwords are held in locals the same way and stored only with the rest.
                  DataApplication datTaked = new DataApplication();
                  XmlReader xml = null;
                  try
@@ -201,6 +201,7 @@ namespace CPS_NoneDisplay.Data
                      // remaining slots at their default values.
                      int i = 0;
                      bool HaveRead = false;
+                     string newPwd = FormProgressBar.NewPwd, optPwd = FormProgressBar.OptPwd;
                      xml = System.Xml.XmlReader.Create(path);
                      // The switch is on element names only. It relies on each data element being
                      // empty, with no separate end tag, so it is seen once. A matching end tag
@@ -245,10 +246,8 @@ namespace CPS_NoneDisplay.Data
                                  datTaked.dataSysInfor.Sql = int.Parse(xml.GetAttribute(0));
                                  datTaked.dataSysInfor.ToT = int.Parse(xml.GetAttribute(1));
                                  datTaked.dataSysInfor.Save = int.Parse(xml.GetAttribute(2));
-                                 // These are written straight to static fields, so a later parse
-                                 // error still leaves the new passwords in place.
-                                 FormProgressBar.NewPwd = xml.GetAttribute(3);
-                                 FormProgressBar.OptPwd = xml.GetAttribute(4); 
+                                 newPwd = xml.GetAttribute(3);
+                                 optPwd = xml.GetAttribute(4); 
                                  datTaked.dataSysInfor.VoxLv = int.Parse(xml.GetAttribute(5));
                                  datTaked.dataSysInfor.VoxDelay = int.Parse(xml.GetAttribute(6));
                                  datTaked.dataSysInfor.Tail = int.Parse(xml.GetAttribute(7));
@@ -346,6 +345,8 @@ namespace CPS_NoneDisplay.Data
                          dat.dataSysInfor.Sql = datTaked.dataSysInfor.Sql;
                          dat.dataSysInfor.ToT = datTaked.dataSysInfor.ToT;
                          dat.dataSysInfor.Save = datTaked.dataSysInfor.Save;
+                         FormProgressBar.NewPwd = newPwd;
+                         FormProgressBar.OptPwd = optPwd;
                          // ProgramPwd is never filled during parsing, so this copies the scratch
                          // object's initial value.
                          dat.dataSysInfor.ProgramPwd = datTaked.dataSysInfor.ProgramPwd;

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -149,6 +151,23 @@ namespace CPS_NoneDisplay.Tests
                 target.dataSysInfor.StartChNum, target.dataSysInfor.PF1Short });
             Assert.Equal(76, target.dataOtherInfo.FMVFO);
             Assert.Equal(76, target.dataOtherInfo.FMMR);
+        }
+
+        [Fact]
+        public void BindingsToTheSettingsHearAnOpenedFile()
+        {
+            Save(new DataApplication());
+            var target = new DataApplication();
+            var heard = new List<string>();
+            // Data binding follows a property through its descriptor's value-changed event.
+            Action<object, string> listen = (part, name) =>
+                TypeDescriptor.GetProperties(part)[name].AddValueChanged(part, (sender, e) => heard.Add(name));
+            listen(target.dataSysInfor, "Sql");
+            listen(target.dataOtherInfo, "ScanList");
+            listen(target.dataGrpInfo, "Crystal");
+
+            Assert.True(new FileTools().read(path, target));
+            Assert.Equal(new[] { "Sql", "ScanList", "Crystal" }, heard);
         }
 
         void Save(DataApplication data)
