@@ -168,62 +168,60 @@ namespace CPS_NoneDisplay
         private void textBox_RxFreq_Validated(object sender, EventArgs e)
         {
             string text = textBox_RxFreq.Text;
-            decimal over;
-            bool over1 = false, over2 = false;
+            decimal freq;
+            bool seenPoint = false, toCheck = false;
             // An empty box skips all checks and leaves the stored frequency as it was.
             if (text != "" && text != null)
             {
                 // A second '.' clears the box and returns without storing anything.
-                foreach (char oo in text)
+                foreach (char ch in text)
                 {
-                    if (oo == '.')
+                    if (ch == '.')
                     {
-                        if (!over1)
+                        if (!seenPoint)
                         {
-                            over1 = true;
+                            seenPoint = true;
                         }
                         else
                         {
                             MessageBox.Show("请输入正确的频率!");
                             textBox_RxFreq.Text = "";
-                            over2 = false;
                             return;                              
                         }
                     }
                 }
-                over2 = true;
+                toCheck = true;
             }
 
-            if (over2 == true)
+            if (toCheck == true)
             {
                 // Text that still fails to parse clears the box, and the stored value is kept.
-                try { over = decimal.Parse(text); }
+                try { freq = decimal.Parse(text); }
                 catch
                 {
                     MessageBox.Show("请输入正确的频率!");
                     textBox_RxFreq.Text = ""; 
-                    over2 = false;
                     return;                                   
                 }
                 // Works in 10 Hz units so one step is 625 (6.25 kHz) or 500 (5 kHz). Off-step
                 // values are cut down to a multiple of whichever step leaves the smaller
                 // remainder. For example, 400.0137 MHz gives 40001370, with remainders 120 (625)
                 // and 370 (500), so it becomes 64002 × 625 = 40001250, or 400.012500 MHz.
-                decimal temp = decimal.Parse(text) * 100000;
+                decimal temp = freq * 100000;
                 if ((temp % 625 != 0) && (temp % 500 != 0))
                 {
                     // Both remainders are below 625, so they fit in a short.
-                    short dad = (short)(temp % 625);
-                    short sad = (short)(temp % 500);
-                    short fre = 0;
-                    if (dad < sad)
-                        fre = 625;
+                    short remainder625 = (short)(temp % 625);
+                    short remainder500 = (short)(temp % 500);
+                    short step = 0;
+                    if (remainder625 < remainder500)
+                        step = 625;
                     else
-                        fre = 500;
+                        step = 500;
                     // The int cast drops the fraction, so the snap always moves down, never to the
                     // nearer step.
-                    int aa = (int)(temp / fre);
-                    temp = (decimal)(aa * fre);
+                    int steps = (int)(temp / step);
+                    temp = steps * step;
                 }
                 temp = temp / 100000;
                 // The value is stored as text with six decimals, the same form written back into
@@ -275,54 +273,52 @@ namespace CPS_NoneDisplay
         private void textBox_TxFreq_Validated(object sender, EventArgs e)
         {
             string text = textBox_TxFreq.Text;
-            decimal over;
-            bool over1 = false, over2 = false;
+            decimal freq;
+            bool seenPoint = false, toCheck = false;
             if (text != "" && text != null)
             {
-                foreach (char oo in text)
+                foreach (char ch in text)
                 {
-                    if (oo == '.')
+                    if (ch == '.')
                     {
-                        if (!over1)
+                        if (!seenPoint)
                         {
-                            over1 = true;
+                            seenPoint = true;
                         }
                         else
                         {
                             MessageBox.Show("请输入正确的频率!");
                             textBox_TxFreq.Text = "";
-                            over2 = false;
                             return;
                         }
                     }
                 }
-                over2 = true;
+                toCheck = true;
             }
 
-            if (over2 == true)
+            if (toCheck == true)
             {
-                try { over = decimal.Parse(text); }
+                try { freq = decimal.Parse(text); }
                 catch
                 {
                     MessageBox.Show("请输入正确的频率!");
                     textBox_TxFreq.Text = "";
-                    over2 = false;
                     return;
                 }
                 // Same snapping as the receive side: 10 Hz units, 625 or 500 steps, cut down to
                 // the step with the smaller remainder.
-                decimal temp = decimal.Parse(text) * 100000;
+                decimal temp = freq * 100000;
                 if ((temp % 625 != 0) && (temp % 500 != 0))
                 {
-                    short dad = (short)(temp % 625);
-                    short sad = (short)(temp % 500);
-                    short fre = 0;
-                    if (dad < sad)
-                        fre = 625;
+                    short remainder625 = (short)(temp % 625);
+                    short remainder500 = (short)(temp % 500);
+                    short step = 0;
+                    if (remainder625 < remainder500)
+                        step = 625;
                     else
-                        fre = 500;
-                    int aa = (int)(temp / fre);
-                    temp = (decimal)(aa * fre);
+                        step = 500;
+                    int steps = (int)(temp / step);
+                    temp = steps * step;
                 }
                 temp = temp / 100000;
                 text = temp.ToString("F6");
