@@ -844,8 +844,8 @@ namespace CPS_NoneDisplay
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormGroupCallInfo";
-            this.Load += new System.EventHandler(this.FormSystemInfo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSystemInfo_KeyDown);
+            this.Load += new System.EventHandler(this.FormGroupCallInfo_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormGroupCallInfo_KeyDown);
             this.gB_Pwd.ResumeLayout(false);
             this.gB_Pwd.PerformLayout();
             this.ResumeLayout(false);

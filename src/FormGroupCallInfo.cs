@@ -19,7 +19,7 @@ namespace CPS_NoneDisplay
             GroupInfoDat = data.dataGrpInfo;
             lang = FormMain.GetLang();
             loadData();
-            bingDingTheControls();
+            bindTheControls();
         }
 
         private void tB_readwriPwd_KeyPress(object sender, KeyPressEventArgs e)
@@ -78,7 +78,7 @@ namespace CPS_NoneDisplay
         /// Each combo's SelectedIndex is written to the data as soon as it changes. The stored
         /// value is the item position, so reordering the resource items changes what is saved.
         /// </summary>
-        private void bingDingTheControls()
+        private void bindTheControls()
         {
              //频道信息
             this.comboBox_Power.DataBindings.Add("SelectedIndex", GroupInfoDat.GroupCH, "PowerMode", false, DataSourceUpdateMode.OnPropertyChanged);
@@ -123,7 +123,7 @@ namespace CPS_NoneDisplay
             comboBox_TxCTS.Text = GroupInfoDat.GroupCH.TxCtsDcs;
         }
 
-        private void FormSystemInfo_KeyDown(object sender, KeyEventArgs e)
+        private void FormGroupCallInfo_KeyDown(object sender, KeyEventArgs e)
         {
         }
          
@@ -131,7 +131,7 @@ namespace CPS_NoneDisplay
         {
         }
 
-        private void FormSystemInfo_Load(object sender, EventArgs e)
+        private void FormGroupCallInfo_Load(object sender, EventArgs e)
         {
         }
 
