@@ -83,14 +83,12 @@ namespace CPS_NoneDisplay.Data
             set { detected_code = value; }
         }
 
-        private int detected_Code_Type = 0;
-        /// <summary>
-        /// The property name and its field name differ, so search for both when tracing this value.
-        /// </summary>
+        private int test_Code_Type = 0;
+
         public int Test_Code_Type
         {
-            get { return detected_Code_Type; }
-            set { detected_Code_Type = value; }
+            get { return test_Code_Type; }
+            set { test_Code_Type = value; }
         }
 
         private String txCtsDcs = "Off";

@@ -96,7 +96,7 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         /// 备用信道收小CTC静默
         /// </summary>
-        int stanbyCTCSS = 0;
+        int standbyCTCSS = 0;
         /// <summary>
         /// 振动
         /// </summary>
@@ -112,11 +112,11 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         /// 回切信道A
         /// </summary>
-        int flyBcakA = 0;
+        int flyBackA = 0;
         /// <summary>
         /// 回切信道B
         /// </summary>
-        int flyBcakB = 0;
+        int flyBackB = 0;
         /// <summary>
         /// 接收扫描继续
         /// </summary>
@@ -128,7 +128,7 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         /// 收前导码扫描(无效)
         /// </summary>
-        private int ScanReturnType = 0;//收前导 –0、5秒后继续 –5、 20秒后继续 –10
+        private int scanReturnType = 0;//收前导 –0、5秒后继续 –5、 20秒后继续 –10
         /// <summary>
         /// 加密频率
         /// </summary>
@@ -188,7 +188,7 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         /// 跨频段按键音模式
         /// </summary>
-        int changeChnel = 1; 
+        int changeChannel = 1; 
         /// <summary>
         /// 调频收音
         /// </summary>
@@ -763,36 +763,36 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         ///请输入回切信道A值
         /// </summary>
-        public int FlyBcakA
+        public int FlyBackA
         {
             get
             {
-                return flyBcakA;
+                return flyBackA;
             }
 
             set
             {
                 
-                flyBcakA = value;
-                NotifyPropertyChanged("FlyBcakA");
+                flyBackA = value;
+                NotifyPropertyChanged("FlyBackA");
             }
         }
 
         /// <summary>
         ///请输入回切信道B值
         /// </summary>
-        public int FlyBcakB
+        public int FlyBackB
         {
             get
             {
-                return flyBcakB;
+                return flyBackB;
             }
 
             set
             {
                 
-                flyBcakB = value;
-                NotifyPropertyChanged("FlyBcakB");
+                flyBackB = value;
+                NotifyPropertyChanged("FlyBackB");
             }
         }
 
@@ -834,20 +834,19 @@ namespace CPS_NoneDisplay.Data
         }
 
         /// <summary>
-        /// Public wrapper for the private ScanReturnType field. Its notification uses the name
-        /// "ScanReturnType1", so listeners must match that name. No range check.
+        /// Stored without a range check.
         /// </summary>
-        public int ScanReturnType1
+        public int ScanReturnType
         {
             get
             {
-                return ScanReturnType;
+                return scanReturnType;
             }
 
             set
             {
-                ScanReturnType = value;
-                NotifyPropertyChanged("ScanReturnType1");
+                scanReturnType = value;
+                NotifyPropertyChanged("ScanReturnType");
             }
         }
 
@@ -1086,13 +1085,13 @@ namespace CPS_NoneDisplay.Data
         {
             get
             {
-                return stanbyCTCSS;
+                return standbyCTCSS;
             }
 
             set
             {
                 
-                stanbyCTCSS = value;
+                standbyCTCSS = value;
                 NotifyPropertyChanged("StandbyCTCSS");
             }
         }
@@ -1164,19 +1163,19 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         ///请输入跨频段按键音模式
         /// </summary>
-        public int ChangeChnel
+        public int ChangeChannel
         {
             get
             {
-                return changeChnel;
+                return changeChannel;
             }
 
             // Stored unchecked, unlike the 0/1 flags that follow.
             set
             {
                 
-                changeChnel = value;
-                NotifyPropertyChanged("ChangeChnel");
+                changeChannel = value;
+                NotifyPropertyChanged("ChangeChannel");
             }
         }
         /// <summary>
